@@ -62,4 +62,14 @@ namespace GarreMex.TunnelBookingApi
         /// </summary>
         public TimeSpan GetFullDuration() => SingleFlights * 2 + DuoFlight;
     }
+
+    public interface ITunnelDuration
+    {
+        TimeSpan GetFullDuration();
+    }
+
+    public enum SpecialTunnelType
+    {
+        None
+    }
 }
